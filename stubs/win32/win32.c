@@ -28,6 +28,15 @@ static char *trim(char *s)
     return s;
 }
 
+/* Whether name a, already trimmed, is name b, spaces around b ignored, case too. */
+static int same(const char *a, const char *b)
+{
+    char tmp[65536];
+    strncpy(tmp, b, sizeof tmp - 1);
+    tmp[sizeof tmp - 1] = '\0';
+    return strcasecmp(a, trim(tmp)) == 0;
+}
+
 /* The whole file as lines; NULL with *count 0 when it can't be read. */
 static char **read_lines(const char *path, int *count)
 {
@@ -53,7 +62,7 @@ static int is_section(char *line, const char *name)
     s = trim(tmp);
     if (*s != '[' || !(end = strchr(s, ']'))) return -1;
     *end = '\0';
-    return strcasecmp(trim(s + 1), name) == 0;
+    return same(trim(s + 1), name);
 }
 
 /* The value of a key=value line whose key is name, or NULL. */
@@ -64,7 +73,7 @@ static char *key_value(char *line, const char *name, char *tmp, size_t size)
     tmp[size - 1] = '\0';
     if (!(eq = strchr(tmp, '='))) return NULL;
     *eq = '\0';
-    return strcasecmp(trim(tmp), name) == 0 ? trim(eq + 1) : NULL;
+    return same(trim(tmp), name) ? trim(eq + 1) : NULL;
 }
 
 int GetPrivateProfileStringA(const char *section, const char *key, const char *def,
