@@ -51,25 +51,23 @@ namespace Tkakeibo.Tests
         }
     }
 
-    static partial class Ui
+    /// <summary>UI helpers: message boxes closed and recorded, clicks and typing in the grid.</summary>
+    static class Ui
     {
-            /// <summary>Clicks the cell of row rowIndex, types text into its edit box and presses Enter.</summary>
+        /// <summary>Clicks the cell of row rowIndex, types text into its edit box and presses Enter.</summary>
         public static void Type(GcMultiRow grid, int rowIndex, string cellName, string text)
-            {
-                Cell cell = grid.Template.Row.Cells[cellName];
-                Point p = new Point(grid.GetRowLeft(rowIndex) + cell.Location.X + 2 + grid.AutoScrollPosition.X, cell.Location.Y + 2 + grid.AutoScrollPosition.Y);
-                typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
-                Assert.NotNull(grid.EditingControl);
-                grid.EditingControl.Text = text;
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(grid.EditingControl, new object[] { new KeyEventArgs(Keys.Enter) });
-            }
-    }
+        {
+            Cell cell = grid.Template.Row.Cells[cellName];
+            Point p = new Point(grid.GetRowLeft(rowIndex) + cell.Location.X + 2 + grid.AutoScrollPosition.X, cell.Location.Y + 2 + grid.AutoScrollPosition.Y);
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
+            Assert.NotNull(grid.EditingControl);
+            grid.EditingControl.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid.EditingControl, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
 
-    /// <summary>Runs code that may open message boxes: each one is closed and its text recorded.</summary>
-    static partial class Ui
-    {
+        /// <summary>Runs action; every message box it opens is closed and its text recorded.</summary>
         public static List<string> Run(Action action, Action step = null)
         {
             List<string> texts = new List<string>();
