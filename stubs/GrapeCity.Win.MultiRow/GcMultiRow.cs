@@ -236,7 +236,7 @@ namespace GrapeCity.Win.MultiRow
             {
                 row[_editCell.DataField] = text == "" ? DBNull.Value : Convert.ChangeType(text, type);
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
                 // Text that is no value of the column leaves the cell as it was.
             }
