@@ -53,6 +53,13 @@ static char **read_lines(const char *path, int *count)
     return lines;
 }
 
+static void free_lines(char **lines, int count)
+{
+    int i;
+    for (i = 0; i < count; i++) free(lines[i]);
+    free(lines);
+}
+
 /* 1 when the line is the header of section name, 0 for another header, -1 for no header. */
 static int is_section(char *line, const char *name)
 {
@@ -96,8 +103,7 @@ int GetPrivateProfileStringA(const char *section, const char *key, const char *d
         memcpy(ret, found, n);
         ret[n] = '\0';
     }
-    for (i = 0; i < count; i++) free(lines[i]);
-    free(lines);
+    free_lines(lines, count);
     free(path);
     return n;
 }
@@ -105,7 +111,7 @@ int GetPrivateProfileStringA(const char *section, const char *key, const char *d
 int WritePrivateProfileStringA(const char *section, const char *key, const char *value, const char *file)
 {
     char *path = path_of(file), tmp[65536];
-    int count, i, in = 0, sec = -1, last = -1, done = 0;
+    int count, i, in = 0, sec = -1, last = -1, at = -1;
     char **lines = read_lines(path, &count);
     FILE *f;
     for (i = 0; i < count; i++) {
@@ -113,20 +119,23 @@ int WritePrivateProfileStringA(const char *section, const char *key, const char 
         if (head >= 0) { in = head; if (head) sec = last = i; continue; }
         if (in) {
             if (trim(strcpy(tmp, lines[i]))[0]) last = i;
-            if (key_value(lines[i], key, tmp, sizeof tmp)) { done = i + 1; break; }
+            if (key_value(lines[i], key, tmp, sizeof tmp)) { at = i; break; }
         }
     }
     f = fopen(path, "w");
-    if (!f) { free(path); return 0; }
+    if (!f) {
+        free_lines(lines, count);
+        free(path);
+        return 0;
+    }
     for (i = 0; i < count; i++) {
-        if (done && i == done - 1) fprintf(f, "%s=%s\n", key, value);
+        if (i == at) fprintf(f, "%s=%s\n", key, value);
         else fprintf(f, "%s\n", lines[i]);
-        if (!done && sec >= 0 && i == last) fprintf(f, "%s=%s\n", key, value);
-        free(lines[i]);
+        if (at < 0 && sec >= 0 && i == last) fprintf(f, "%s=%s\n", key, value);
     }
     if (sec < 0) fprintf(f, "[%s]\n%s=%s\n", section, key, value);
     fclose(f);
-    free(lines);
+    free_lines(lines, count);
     free(path);
     return 1;
 }
