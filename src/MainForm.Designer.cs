@@ -46,6 +46,8 @@ namespace Tkakeibo
             this.gcMultiRow1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcMultiRow1.Name = "gcMultiRow1";
             this.gcMultiRow1.Template = new Template1();
+            this.gcMultiRow1.CellValueChanged += new System.EventHandler<GrapeCity.Win.MultiRow.CellEventArgs>(this.gcMultiRow1_CellValueChanged);
+            this.gcMultiRow1.CellContentClick += new System.EventHandler<GrapeCity.Win.MultiRow.CellEventArgs>(this.gcMultiRow1_CellContentClick);
             // 
             // zedGraphControl1
             // 
@@ -55,7 +57,7 @@ namespace Tkakeibo
             // 
             // MainForm
             // 
-            this.ClientSize = new System.Drawing.Size(1240, 800);
+            this.ClientSize = new System.Drawing.Size(1648, 776);
             this.Controls.Add(this.gcMultiRow1);
             this.Controls.Add(this.zedGraphControl1);
             this.Controls.Add(this.menuStrip1);

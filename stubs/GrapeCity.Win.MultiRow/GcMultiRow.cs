@@ -2,7 +2,9 @@
 // by no registry. It lays a Template out as LayoutMode.Free does, left to right: the column header
 // section, one Row block per row of its DataView (Row.Width apart, with a horizontal scroll bar when
 // they don't fit), then the column footer section. Cells are drawn, not made into controls; a click
-// on an editable cell opens a text box over it, and the value typed is written back to that row.
+// on an editable cell opens a text box over it, and the value typed is written back to that row
+// (raising CellValueChanged), or kept on a header or footer cell. A click on a button cell raises
+// CellContentClick.
 using System;
 using System.Data;
 using System.Drawing;
@@ -16,6 +18,12 @@ namespace GrapeCity.Win.MultiRow
         private DataView _view;
         private int _editRow;
         private Cell _editCell;
+
+        /// <summary>Raised after a value typed into a row's cell is written to its row.</summary>
+        public event EventHandler<CellEventArgs> CellValueChanged;
+
+        /// <summary>Raised when a button cell is clicked.</summary>
+        public event EventHandler<CellEventArgs> CellContentClick;
 
         public GcMultiRow()
         {
@@ -153,9 +161,15 @@ namespace GrapeCity.Win.MultiRow
                 if (!cell.Visible) continue;
                 Rectangle r = new Rectangle(left + cell.Location.X, cell.Location.Y, cell.Size.Width, cell.Size.Height);
                 CellStyle style = _template.Resolve(cell.Style) ?? new CellStyle();
-                if (!style.BackColor.IsEmpty)
+                Color backColor = style.BackColor;
+                if (backColor.IsEmpty && rowIndex >= 0)
                 {
-                    using (Brush b = new SolidBrush(style.BackColor)) g.FillRectangle(b, r);
+                    // A row cell whose style sets no back colour takes the rows' default style.
+                    backColor = (_template.Resolve(_template.RowsDefaultCellStyle) ?? new CellStyle()).BackColor;
+                }
+                if (!backColor.IsEmpty)
+                {
+                    using (Brush b = new SolidBrush(backColor)) g.FillRectangle(b, r);
                 }
                 g.DrawRectangle(Pens.DarkGray, r);
                 TextRenderer.DrawText(g, FormatValue(GetValue(rowIndex, cell), style.Format), style.Font ?? Font, r,
@@ -186,26 +200,51 @@ namespace GrapeCity.Win.MultiRow
         {
             base.OnMouseClick(e);
             if (_template == null || _template.Row.Width <= 0) return;
-            int x = e.X - AutoScrollPosition.X - HeaderWidth, y = e.Y - AutoScrollPosition.Y;
-            int rowIndex = x < 0 ? -1 : x / _template.Row.Width;
-            if (rowIndex < 0 || rowIndex >= RowCount) return;
-            Point p = new Point(x - rowIndex * _template.Row.Width, y);
-            foreach (Cell cell in _template.Row.Cells)
+            int x = e.X - AutoScrollPosition.X, y = e.Y - AutoScrollPosition.Y;
+            int footerLeft = GetRowLeft(RowCount);
+            // The section under the click and its left edge; header and footer cells have row index -1.
+            Section section = null;
+            int rowIndex = -1, left = 0;
+            if (x < HeaderWidth)
             {
-                if (cell.Visible && cell.Editable && cell.DataField != null && new Rectangle(cell.Location, cell.Size).Contains(p))
+                section = _template.ColumnHeaders[0];
+            }
+            else if (x < footerLeft)
+            {
+                rowIndex = (x - HeaderWidth) / _template.Row.Width;
+                section = _template.Row;
+                left = GetRowLeft(rowIndex);
+            }
+            else if (_template.ColumnFooters.Count > 0)
+            {
+                section = _template.ColumnFooters[0];
+                left = footerLeft;
+            }
+            if (section == null) return;
+            Point p = new Point(x - left, y);
+            foreach (Cell cell in section.Cells)
+            {
+                if (!cell.Visible || !new Rectangle(cell.Location, cell.Size).Contains(p)) continue;
+                if (cell is ButtonCell)
                 {
-                    BeginEdit(rowIndex, cell);
+                    EndEdit();
+                    CellContentClick?.Invoke(this, new CellEventArgs(rowIndex, cell.Name));
+                    return;
+                }
+                if (cell.Editable && (rowIndex < 0 || cell.DataField != null))
+                {
+                    BeginEdit(rowIndex, left, cell);
                     return;
                 }
             }
         }
 
-        private void BeginEdit(int rowIndex, Cell cell)
+        private void BeginEdit(int rowIndex, int left, Cell cell)
         {
             EndEdit();
             object value = GetValue(rowIndex, cell);
             TextBox box = new TextBox();
-            box.Bounds = new Rectangle(GetRowLeft(rowIndex) + cell.Location.X + AutoScrollPosition.X,
+            box.Bounds = new Rectangle(left + cell.Location.X + AutoScrollPosition.X,
                 cell.Location.Y + AutoScrollPosition.Y, cell.Size.Width, cell.Size.Height);
             box.Text = value is DateTime ? ((DateTime)value).ToString("yyyy/MM/dd") : Convert.ToString(value);
             box.KeyDown += (s, e) =>
@@ -229,9 +268,16 @@ namespace GrapeCity.Win.MultiRow
             EditingControl = null;
             Controls.Remove(box);
             box.Dispose();
+            if (_editRow < 0)
+            {
+                _editCell.Value = text == "" ? null : _editCell.ParseValue(text);
+                Invalidate();
+                return;
+            }
             if (_view == null || _editRow >= _view.Count) return;
             DataRow row = _view[_editRow].Row;
             Type type = row.Table.Columns[_editCell.DataField].DataType;
+            object old = row[_editCell.DataField];
             try
             {
                 row[_editCell.DataField] = text == "" ? DBNull.Value : Convert.ChangeType(text, type);
@@ -239,7 +285,17 @@ namespace GrapeCity.Win.MultiRow
             catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
                 // Text that is no value of the column leaves the cell as it was.
+                return;
             }
+            if (!old.Equals(row[_editCell.DataField])) CellValueChanged?.Invoke(this, new CellEventArgs(_editRow, _editCell.Name));
         }
+    }
+
+    /// <summary>The cell of an event: its row index (-1 in the header or footer) and its name.</summary>
+    public class CellEventArgs : EventArgs
+    {
+        public CellEventArgs(int rowIndex, string cellName) { RowIndex = rowIndex; CellName = cellName; }
+        public int RowIndex { get; private set; }
+        public string CellName { get; private set; }
     }
 }

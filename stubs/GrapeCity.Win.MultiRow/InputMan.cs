@@ -1,7 +1,9 @@
 // Stand-in for the MultiRow grid's InputMan cells (GrapeCity.Win.MultiRow.InputMan), commercial
 // and served by no registry: the number and date cells and the parts that Template1 sets on them.
 // The fields, buttons and shortcut keys only hold what is set; the cells are edited as plain text.
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace GrapeCity.Win.Editors
@@ -40,6 +42,13 @@ namespace GrapeCity.Win.MultiRow.InputMan
         public List<ShortcutDictionaryEntry> ShortcutKeys { get; } = new List<ShortcutDictionaryEntry>();
         public List<DropDownButton> SideButtons { get; } = new List<DropDownButton>();
         public override bool Editable { get { return true; } }
+
+        /// <summary>A month and day (3/15 or 3月15日, this year) or a date as drawn; other text gives no value.</summary>
+        public override object ParseValue(string text)
+        {
+            DateTime date;
+            return DateTime.TryParseExact(text, new[] { "M/d", "M月d日", "yyyy/MM/dd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? (object)date : null;
+        }
     }
 
     public class ShortcutDictionaryEntry

@@ -71,6 +71,8 @@ namespace GrapeCity.Win.MultiRow
         public CellButtonVisibility ShowDropDownButton { get; set; }
         /// <summary>Whether a click opens an edit box over the cell.</summary>
         public virtual bool Editable { get { return false; } }
+        /// <summary>The value that text typed into a header or footer cell gives.</summary>
+        public virtual object ParseValue(string text) { return text; }
     }
 
     public class FlatButtonAppearance

@@ -55,5 +55,38 @@ namespace Tkakeibo.Tests
                 Assert.Equal(3750m - 1500m, footer["summaryCell23"].Value);
             });
         }
+
+        [Fact]
+        public void TypedAmountsGiveTheDaysTotalsAndCarryTheBalanceOn()
+        {
+            string dir = Ledger.NewFolder();
+            string file = Ledger.Create(dir);
+            int year = DateTime.Today.Year;
+            for (int i = 1; i <= 3; i++) Ledger.AddDay(file, i, new DateTime(year, 1, 4 + i), 0, null, 0);
+            double january = -1;
+
+            Ui.RunProgram(dir, new[] { file }, frm =>
+            {
+                GcMultiRow grid = frm.gcMultiRow1;
+                Ui.Type(grid, 0, "textBoxCell34", "10000");
+                Ui.Type(grid, 0, "textBoxCell11", "5000");
+                Ui.Type(grid, 0, "textBoxCell13", "1200");
+                Ui.Type(grid, 0, "textBoxCell14", "300");
+                Ui.Type(grid, 1, "textBoxCell24", "800");
+                Ui.Type(grid, 1, "textBoxCell26", "400");
+
+                Assert.Equal(13500, grid.GetValue(0, "summaryCell5"));
+                Assert.Equal(2700m, grid.Template.ColumnFooters[0].Cells["summaryCell22"].Value);
+                january = frm.zedGraphControl1.GraphPane.CurveList[0].Points[0].Y;
+            });
+
+            Assert.Equal(2700, january);
+            string days = "";
+            for (int id = 1; id <= 3; id++)
+            {
+                days += Ledger.Exec(file, "SELECT kurikosi || ',' || ifnull(SyunyuTotal, '') || ',' || ifnull(Syokuhi, '') || ',' || ifnull(SisyutuTotal, '') || ',' || Zandaka FROM kakeibo WHERE id = ?", id) + ";";
+            }
+            Assert.Equal("10000,5000,1500,1500,13500;13500,0,800,1200,12300;12300,,,0,12300;", days);
+        }
     }
 }

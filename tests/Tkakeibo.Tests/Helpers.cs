@@ -46,25 +46,43 @@ namespace Tkakeibo.Tests
 
         public static void AddDay(string file, int id, DateTime day, int income, string incomeItem, int expense)
         {
-            Exec(file, "INSERT INTO kakeibo (id, hiduke, syunyu1, Asyunyu1, syunyu2, SisyutuTotal) VALUES (?, ?, ?, ?, 0, ?)",
-                id, day, income, incomeItem, expense);
+            Exec(file, "INSERT INTO kakeibo (id, hiduke, syunyu1, Asyunyu1, syunyu2, zatu, SisyutuTotal) VALUES (?, ?, ?, ?, 0, ?, ?)",
+                id, day, income, incomeItem, expense, expense);
+        }
+
+        /// <summary>One row a day of the year, made as README's example makes it.</summary>
+        public static void AddYear(string file, int year)
+        {
+            Exec(file, "WITH RECURSIVE d(id, day) AS (SELECT 1, ? UNION ALL SELECT id + 1, date(day, '+1 day') FROM d WHERE day < ?) " +
+                "INSERT INTO kakeibo (id, hiduke) SELECT id, day FROM d", year + "-01-01", year + "-12-31");
         }
     }
 
     /// <summary>UI helpers: message boxes closed and recorded, clicks and typing in the grid.</summary>
     static class Ui
     {
-        /// <summary>Clicks the cell of row rowIndex, types text into its edit box and presses Enter.</summary>
+        /// <summary>
+        /// Clicks the cell of row rowIndex, of the header (-1) or of the footer (grid.RowCount), types text
+        /// into its edit box and presses Enter.
+        /// </summary>
         public static void Type(GcMultiRow grid, int rowIndex, string cellName, string text)
         {
-            Cell cell = grid.Template.Row.Cells[cellName];
-            Point p = new Point(grid.GetRowLeft(rowIndex) + cell.Location.X + 2 + grid.AutoScrollPosition.X, cell.Location.Y + 2 + grid.AutoScrollPosition.Y);
-            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
+            Click(grid, rowIndex, cellName);
             Assert.NotNull(grid.EditingControl);
             grid.EditingControl.Text = text;
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(grid.EditingControl, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        /// <summary>Clicks the cell of row rowIndex, of the header (-1) or of the footer (grid.RowCount).</summary>
+        public static void Click(GcMultiRow grid, int rowIndex, string cellName)
+        {
+            Template t = grid.Template;
+            Section section = rowIndex < 0 ? t.ColumnHeaders[0] : rowIndex < grid.RowCount ? t.Row : (Section)t.ColumnFooters[0];
+            Cell cell = section.Cells[cellName];
+            Point p = new Point((rowIndex < 0 ? 0 : grid.GetRowLeft(rowIndex)) + cell.Location.X + 2 + grid.AutoScrollPosition.X, cell.Location.Y + 2 + grid.AutoScrollPosition.Y);
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
         }
 
         /// <summary>Runs action; every message box it opens is closed and its text recorded.</summary>
