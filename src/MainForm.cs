@@ -161,7 +161,7 @@ namespace Tkakeibo
         }
 
         /// <summary>
-        /// page番目の一週間を表示する。最初のページより前、最後のページより後は表示を変えない
+        /// page番目の一週間を表示する。最初のページより前は最初の、最後のページより後は最後のページ
         /// </summary>
         private void ShowPage(int page)
         {
