@@ -173,8 +173,22 @@ namespace GrapeCity.Win.MultiRow
                 }
                 g.DrawRectangle(Pens.DarkGray, r);
                 TextRenderer.DrawText(g, FormatValue(GetValue(rowIndex, cell), style.Format), style.Font ?? Font, r,
-                    style.ForeColor.IsEmpty ? ForeColor : style.ForeColor, Alignment(style.TextAlign) | TextFormatFlags.WordBreak);
+                    style.ForeColor.IsEmpty ? ForeColor : style.ForeColor, Alignment(style.TextAlign) | Wrapping(cell, style));
             }
+        }
+
+        /// <summary>
+        /// Text wraps where the cell's style sets WordWrap, or, left at Default on a column header cell, where the
+        /// template's ColumnHeadersDefaultHeaderCellStyle does; else it is drawn on one line over the cell's whole width.
+        /// </summary>
+        private TextFormatFlags Wrapping(Cell cell, CellStyle style)
+        {
+            MultiRowTriState wrap = style.WordWrap;
+            if (wrap == MultiRowTriState.Default && cell is ColumnHeaderCell && _template.ColumnHeadersDefaultHeaderCellStyle != null)
+            {
+                wrap = _template.ColumnHeadersDefaultHeaderCellStyle.WordWrap;
+            }
+            return wrap == MultiRowTriState.True ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine | TextFormatFlags.NoPadding;
         }
 
         private static string FormatValue(object value, string format)

@@ -1,6 +1,6 @@
 // Stand-in for the MultiRow grid (GrapeCity.Win.MultiRow), a commercial grid that no registry serves:
 // the cell styles, borders and enums that Template1 sets. They only hold what is set on them;
-// GcMultiRow reads BackColor, ForeColor, TextAlign, Font and Format when it draws a cell.
+// GcMultiRow reads BackColor, ForeColor, TextAlign, Font, Format and WordWrap when it draws a cell.
 using System.Drawing;
 using System.Windows.Forms;
 
