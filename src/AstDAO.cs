@@ -34,10 +34,14 @@ namespace Tkakeibo
                 // properties are changed in its design.
                 db = ws.OpenDatabase(targetFileName, true, null, null);
 
-                // Every TableDef is visited, including the database's own system tables. An error
-                // on any one field ends the whole loop.
+                // Every TableDef is visited but the database's own system tables (MSys...), whose
+                // design can't be changed. An error on any one field ends the whole loop.
                 for (int t = 0; t < db.TableDefs.Count; t++)
                 {
+                    if (db.TableDefs[t].Name.StartsWith("MSys"))
+                    {
+                        continue;
+                    }
                     for (int f = 0; f < db.TableDefs[t].Fields.Count; f++)
                     {
                         DAO.Field field = db.TableDefs[t].Fields[f];
@@ -215,15 +219,16 @@ namespace Tkakeibo
                 for (int i = 0; i < 3; i++)
                 {
                     // CompactDatabase fails when the destination already exists, so any leftover
-                    // work file is removed first.
-                    if (System.IO.File.Exists(tempFileName))
+                    // work file is removed first, unless the target is missing and it is the only
+                    // copy left by a failed Move below.
+                    if (System.IO.File.Exists(tempFileName) && System.IO.File.Exists(targetFileName))
                     {
                         System.IO.File.Delete(tempFileName);
                     }
 
                     dbe.CompactDatabase(targetFileName, tempFileName, null, null, null);
                     // If Delete succeeds but Move then fails, the only compacted copy is left
-                    // under tempFileName.
+                    // under tempFileName, and the next call keeps it there.
                     System.IO.File.Delete(targetFileName);
                     System.IO.File.Move(tempFileName, targetFileName);
                 }

@@ -417,36 +417,19 @@ namespace Tkakeibo
                 return AstSrcRowState.Failed;
             }
 
-            //対象行のコピーを２つ作成。
+            //対象行のコピーを作成。
             DataRow oldLocalRow = _dv.Table.NewRow(); //編集前の状態を保存
-            DataRow newLocalRow = _dv.Table.NewRow(); //全編集可能なフィールドまで上書きしたデータベースからの取得値
 
             int i;
 
-            //編集可能なフィールドまで上書きしたデータベースからの取得値のコピーを作る
-            //ローカルのデータから編集前の状態のコピーを作り、ローカルの編集可能なフィールドのデータを元データベースのデータで上書きする
+            // The loaded values are read from the row's Original version, so the row keeps its
+            // state and all its edits. A row added since loading has no Original version, and its
+            // current values stand in.
+            DataRowVersion version = localRow.HasVersion(DataRowVersion.Original) ? DataRowVersion.Original : DataRowVersion.Current;
             for (i = 0; i < _editUnPkColsName.Length; i++)
             {
-                newLocalRow[_editUnPkColsName[i]] = localRow[_editUnPkColsName[i]];
+                oldLocalRow[_editUnPkColsName[i]] = localRow[_editUnPkColsName[i], version];
             }
-            // Puts the row back to its loaded values, so oldLocalRow captures the original values.
-            // The loop after it then writes the edits back, and the row ends up Modified again
-            // only if something really changed.
-            localRow.RejectChanges();
-            for (i = 0; i < _editUnPkColsName.Length; i++)
-            {
-                oldLocalRow[_editUnPkColsName[i]] = localRow[_editUnPkColsName[i]];
-                // Read-only columns are skipped because writing them back would throw. Their edits
-                // are lost through RejectChanges.
-                if (!_dv.Table.Columns[_editUnPkColsName[i]].ReadOnly &&
-                    !localRow[_editUnPkColsName[i]].Equals(newLocalRow[_editUnPkColsName[i]]))
-                {
-                    localRow[_editUnPkColsName[i]] = newLocalRow[_editUnPkColsName[i]];
-                }
-            }
-            // Calling this right after the loop does not clear the row's state. A restored edit
-            // still leaves the row Modified for the update that follows.
-            localRow.EndEdit();
 
 
 
@@ -473,9 +456,9 @@ namespace Tkakeibo
                 {
                     strWhere = strWhere + " AND " + _pkColsName[i] + " = ?";
                 }
-                // Uses the key from the row after its edits have been restored. If a key column
-                // was edited, this can differ from the key the caller passed in.
-                _tempCommand.Parameters.AddWithValue("@" + _pkColsName[i], localRow[_pkColsName[i]]);
+                // Uses the loaded key, which finds the stored row even when a key column was
+                // edited and the caller passed the new key.
+                _tempCommand.Parameters.AddWithValue("@" + _pkColsName[i], localRow[_pkColsName[i], version]);
             }
             strSql = strSql + "SELECT * FROM " + _srcTableName + " ";
             strSql = strSql + "WHERE " + strWhere;
@@ -618,7 +601,7 @@ namespace Tkakeibo
                     if (update)
                     {
                         //元データベースにも反映する
-                        result = UpdateDeleted();
+                        result = updateDataRow(localRow);
                         if (result)
                         {
                             return AstDeleteRowResult.Succeeded;
@@ -633,10 +616,13 @@ namespace Tkakeibo
                 //元データベースからも削除されているとき
                 case AstSrcRowState.Deleted:
                     localRow.Delete();
-                    // Accepting the delete removes an Added or Modified row from the table
+                    // Accepting the delete removes a Modified or Unchanged row from the table
                     // completely, so the adapter never sends a DELETE for a row the database no
-                    // longer has.
-                    localRow.AcceptChanges(); //元データベースからも削除されているので、ローカルに削除フラグを立てる必要はない
+                    // longer has. Delete alone has already removed an Added row.
+                    if (localRow.RowState == DataRowState.Deleted)
+                    {
+                        localRow.AcceptChanges(); //元データベースからも削除されているので、ローカルに削除フラグを立てる必要はない
+                    }
                     return AstDeleteRowResult.Succeeded;
 
                 //元データベースの中で変更があるとき
@@ -695,7 +681,7 @@ namespace Tkakeibo
             {
                 case AstSrcRowState.Unchanged:
                     //元データベースにも反映する
-                    result = UpdateModifiedCurrent();
+                    result = updateDataRow(localRow);
                     if (result)
                     {
                         return AstUpdateRowResult.Succeeded;
@@ -864,6 +850,22 @@ namespace Tkakeibo
 
         //private member
         #region
+        //指定した行だけをデータベースに反映する
+        private bool updateDataRow(DataRow row)
+        {
+            try
+            {
+                _connection.Open();
+                _dataAdapter.Update(new DataRow[] { row });
+                _connection.Close();
+                return true;
+            }
+            catch
+            {
+                _connection.Close();
+                return false;
+            }
+        }
         private void setupUpdateCommand()
         {
             OleDbParameter Parameter;
@@ -901,6 +903,8 @@ namespace Tkakeibo
             strSql = "UPDATE " + _srcTableName + " SET " + strSet + "WHERE " + strWhere;
 
             _updateCommand.CommandText = strSql;
+            // A second Fill builds the parameters again, so the old ones go first.
+            _dataAdapter.UpdateCommand.Parameters.Clear();
 
             for (int i = 0; i < _editPkColsCount; i++)
             {
@@ -969,6 +973,8 @@ namespace Tkakeibo
             strSql = strSql + "VALUES (" + strValues + ")";
 
             _insertCommand.CommandText = strSql;
+            // A second Fill builds the parameters again, so the old ones go first.
+            _dataAdapter.InsertCommand.Parameters.Clear();
             for (int i = 0; i < _pkColsCount; i++)
             {
                 Parameter = _dataAdapter.InsertCommand.Parameters.AddWithValue("@_" + _pkColsName[i], _pkColsType[i]);
@@ -1003,6 +1009,8 @@ namespace Tkakeibo
             strSql = "DELETE FROM " + _srcTableName + " WHERE " + strWhere;
 
             _deleteCommand.CommandText = strSql;
+            // A second Fill builds the parameters again, so the old ones go first.
+            _dataAdapter.DeleteCommand.Parameters.Clear();
 
             for (int i = 0; i < _pkColsCount; i++)
             {

@@ -221,7 +221,6 @@ namespace Tkakeibo
 
                         if (item.lineItem.eachDataColor.Count < num)
                         {
-                            item.lineItem.eachDataColor.Add(Color.Red);
                             switch (i)
                             {
                                 case 0: item.lineItem.eachDataColor.Add(Color.Blue); break;

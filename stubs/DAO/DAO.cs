@@ -2,7 +2,7 @@
 // table, field and property objects that AstDAO calls, working on the same SQLite ledger files as
 // the OleDb stand-in through Mono.Data.Sqlite. What Jet keeps in a file's design (a field's
 // AllowZeroLength and Attributes, the database's own properties) is kept in the tables MSysFields
-// and MSysProperties of that file.
+// and MSysProperties of that file; as in Jet, the fields of these MSys tables can't be changed.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -268,6 +268,7 @@ namespace DAO
             get { object value = Design("AllowZeroLength"); return value != null && Convert.ToInt32(value) != 0; }
             set
             {
+                if (_table.StartsWith("MSys")) throw new InvalidOperationException("The design of the system table " + _table + " can't be changed.");
                 _db.Execute("INSERT OR IGNORE INTO MSysFields (TableName, FieldName, AllowZeroLength, Attributes) VALUES (?, ?, 0, 0)", _table, Name);
                 _db.Execute("UPDATE MSysFields SET AllowZeroLength = ? WHERE TableName = ? AND FieldName = ?", value ? 1 : 0, _table, Name);
             }

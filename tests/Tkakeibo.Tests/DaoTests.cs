@@ -22,6 +22,12 @@ namespace Tkakeibo.Tests
             Assert.False(File.Exists("temp.obn"));
             Assert.Equal(2, Func.DbConect(file, "kakeibo", "").Table.Rows.Count);
             Assert.False(new AstDAO().CompactDatabase(file + ".none"));
+
+            // A work file left where the ledger is missing is its only copy, and it is kept.
+            string work = file + ".work";
+            File.Move(file, work);
+            Assert.False(new AstDAO().CompactDatabase(file, work));
+            Assert.Equal(2L, Ledger.Exec(work, "SELECT count(*) FROM kakeibo"));
         }
 
         [Fact]

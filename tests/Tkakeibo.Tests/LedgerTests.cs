@@ -68,6 +68,18 @@ namespace Tkakeibo.Tests
             db.GetDataRow(new object[] { 2 })["syunyu1"] = 5;
             Ledger.Exec(file, "DELETE FROM kakeibo WHERE id = 2");
             Assert.Equal(AstUpdateRowResult.ConflictSrcDeleted, db.UpdateRow(new object[] { 2 }));
+
+            // Only the row asked for is written, with its edited key; a row not yet saved is not there.
+            db = Open(out file);
+            db.GetDataRow(One)["syunyu1"] = 1500;
+            db.GetDataRow(new object[] { 2 })["id"] = 5;
+            Assert.Equal(AstUpdateRowResult.Succeeded, db.UpdateRow(new object[] { 5 }));
+            Assert.Equal(1000, Convert.ToInt32(Stored(file, "syunyu1", 1)));
+            Assert.Null(Stored(file, "id", 2));
+            Assert.Equal(0, Convert.ToInt32(Stored(file, "syunyu1", 5)));
+            db.AddNewRow(new[] { "id", "syunyu1" }, new object[] { 3, 30 }, false);
+            Assert.Equal(AstUpdateRowResult.ConflictSrcDeleted, db.UpdateRow(new object[] { 3 }));
+            Assert.Equal(AstRowState.Added, db.GetRowState(new object[] { 3 }));
         }
 
         [Fact]
@@ -84,6 +96,16 @@ namespace Tkakeibo.Tests
             Ledger.Exec(file, "DELETE FROM kakeibo WHERE id = 1");
             Assert.Equal(AstDeleteRowResult.Succeeded, db.DeleteRow(One, true));
             Assert.Equal(AstRowState.Failed, db.GetRowState(One));
+
+            // Only the row asked for is deleted there; a row not yet saved is only dropped.
+            db = Open(out file);
+            db.GetDataRow(new object[] { 2 }).Delete();
+            Assert.Equal(AstDeleteRowResult.Succeeded, db.DeleteRow(One, true));
+            Assert.Null(Stored(file, "id", 1));
+            Assert.Equal(2, Convert.ToInt32(Stored(file, "id", 2)));
+            db.AddNewRow(new[] { "id", "syunyu1" }, new object[] { 3, 30 }, false);
+            Assert.Equal(AstDeleteRowResult.Succeeded, db.DeleteRow(new object[] { 3 }, true));
+            Assert.Equal(AstRowState.Failed, db.GetRowState(new object[] { 3 }));
         }
 
         [Fact]
@@ -136,6 +158,14 @@ namespace Tkakeibo.Tests
             Assert.Equal(40, db.GetDataRow(new object[] { 4 })["syunyu1"]);
             Assert.True(db.Clear());
             Assert.Empty(db.Table.Rows);
+
+            // A second Fill, of more columns, saves them as a first Fill would.
+            AstDbDataEx twice = new AstDbDataEx(file, "kakeibo");
+            Assert.True(twice.Fill("SELECT id, syunyu1 FROM kakeibo"));
+            Assert.True(twice.Fill("SELECT * FROM kakeibo"));
+            twice.GetDataRow(One)["nikki"] = "晴れ";
+            Assert.True(twice.UpdateModifiedCurrent());
+            Assert.Equal("晴れ", Stored(file, "nikki", 1));
         }
     }
 }
