@@ -261,7 +261,6 @@ namespace Tkakeibo
         {
             // Sends every pending change through the adapter in one call. If this returns false,
             // the rows already written stay written.
-            string err;
             try
             {
                 _connection.Open();
@@ -271,8 +270,7 @@ namespace Tkakeibo
             }
             catch (Exception ex)
             {
-                err = ex.Message + "    ";
-                Common.zalbenex.Message(err);
+                Common.zalbenex.Message(ex.Message + "    ");
                 _connection.Close();
                 return false;
             }
@@ -350,13 +348,10 @@ namespace Tkakeibo
         /// </summary>
         public AstRowState GetRowState(object[] primaryKeyColsValue)
         {
-            string err;
-
             //配列のサイズをチェック
             if (primaryKeyColsValue.Length != _pkColsName.Length)
             {
-                err = "エラー : 配列の長さが正しくありません。    ";
-                throw new Exception(err);
+                throw new Exception("エラー : 配列の長さが正しくありません。    ");
             }
 
             //主キーに一致した行を取得
@@ -399,13 +394,10 @@ namespace Tkakeibo
         /// </summary>
         public AstSrcRowState GetSrcRowState(object[] primaryKeyColsValue)
         {
-            string err;
-
             //配列サイズのチェック
             if (primaryKeyColsValue.Length != _pkColsName.Length)
             {
-                err = "エラー : 配列の長さが正しくありません。    ";
-                throw new Exception(err);
+                throw new Exception("エラー : 配列の長さが正しくありません。    ");
             }
 
             //主キーに一致した行を取得
@@ -525,11 +517,9 @@ namespace Tkakeibo
         //新規の行をビューに追加する
         public bool AddNewRow(string[] colsName, object[] colsValue, bool update)
         {
-            string err;
             if (colsName.Length != colsValue.Length)
             {
-                err = "エラー : 配列の長さが異なります。    ";
-                throw new Exception(err);
+                throw new Exception("エラー : 配列の長さが異なります。    ");
             }
             try
             {
@@ -570,13 +560,10 @@ namespace Tkakeibo
         /// </summary>
         public AstDeleteRowResult DeleteRow(object[] primaryKeyColsValue, bool update)
         {
-            string err;
-
             //配列サイズのチェック
             if (primaryKeyColsValue.Length != _pkColsName.Length)
             {
-                err = "エラー : 配列の長さが正しくありません。    ";
-                throw new Exception(err);
+                throw new Exception("エラー : 配列の長さが正しくありません。    ");
             }
 
             //主キーに一致した行を取得
@@ -649,13 +636,10 @@ namespace Tkakeibo
         /// </summary>
         public AstUpdateRowResult UpdateRow(object[] primaryKeyColsValue)
         {
-            string err;
-
             //配列サイズのチェック
             if (primaryKeyColsValue.Length != _pkColsName.Length)
             {
-                err = "エラー : 配列の長さが正しくありません。    ";
-                throw new Exception(err);
+                throw new Exception("エラー : 配列の長さが正しくありません。    ");
             }
 
             //主キーに一致した行を取得
@@ -711,13 +695,10 @@ namespace Tkakeibo
         /// </summary>
         public AstRefreshRowResult RefreshRow(object[] primaryKeyColsValue)
         {
-            string err;
-
             //配列サイズのチェック
             if (primaryKeyColsValue.Length != _pkColsName.Length)
             {
-                err = "エラー : 配列の長さが正しくありません。    ";
-                throw new Exception(err);
+                throw new Exception("エラー : 配列の長さが正しくありません。    ");
             }
 
             //主キーに一致した行を取得
@@ -818,13 +799,10 @@ namespace Tkakeibo
         //行を検索
         public int GetRowIndex(object[] primaryKeyColsValue)
         {
-            string err;
-
             //配列サイズのチェック
             if (primaryKeyColsValue.Length != _pkColsName.Length)
             {
-                err = "エラー : 配列の長さが正しくありません。    ";
-                throw new Exception(err);
+                throw new Exception("エラー : 配列の長さが正しくありません。    ");
             }
 
             int result = -1;

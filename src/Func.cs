@@ -30,7 +30,6 @@ namespace Tkakeibo
         /// </summary>
         public static bool CheakValue(int[] c)
         {
-            bool b = false;
             int n = 0;
 
             for (int i = 0; i < c.Length; i++)
@@ -38,11 +37,7 @@ namespace Tkakeibo
                 n += c[i];
             }
 
-            if (n > 0)
-            {
-                b = true;
-            }
-            return b;
+            return n > 0;
         }
 
         public static Graph.dataItem MakeGraph(int[] ko, string koumoku, int iro, string nen)
@@ -55,9 +50,9 @@ namespace Tkakeibo
             for (int i = 1; i < ko.Length + 1; i++)
             {
                 //横軸
-                x = (double)i;
+                x = i;
                 //指定したレコードに格納されている指定の金額
-                y = (double)ko[i - 1];
+                y = ko[i - 1];
                 //座標に追加する
                 //２次元配列（座標軸と目盛り間隔）
                 list.Add(x, y);

@@ -28,9 +28,9 @@ namespace Tkakeibo
                 {
                     // x runs from 5 to 40. y swings between 0.5 and 2.5, and y2 is three times y,
                     // so it swings between 1.5 and 7.5.
-                    x = (double)i + 5;
-                    y = 1.5 + Math.Sin((double)i * 0.2);
-                    y2 = 3.0 * (1.5 + Math.Sin((double)i * 0.2));
+                    x = i + 5;
+                    y = 1.5 + Math.Sin(i * 0.2);
+                    y2 = 3.0 * (1.5 + Math.Sin(i * 0.2));
                     list.Add(x, y);
                     list2.Add(x, y2);
                 }
@@ -275,7 +275,7 @@ namespace Tkakeibo
 
                     // The legend font size only follows notesFontSize when the X scale text is
                     // rotated by a positive angle.
-                    if (item.xFontSpecAngle > 0) { pane.Legend.FontSpec.Size = (float)item.notesFontSize; }
+                    if (item.xFontSpecAngle > 0) { pane.Legend.FontSpec.Size = item.notesFontSize; }
 
 
                     pane.XAxis.Type = item.grapfDataType;
