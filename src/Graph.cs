@@ -180,7 +180,7 @@ namespace Tkakeibo
             public bool xAxisGridVisible = true; //X軸に目盛り線を表示する
             public bool yAxisGridVisible = true; //Y軸に目盛り線を表示する
 
-            public void m()
+            public void Message()
             {
                 zalbenex.Message();
             }

@@ -17,7 +17,6 @@ namespace DAO
         /// </summary>
         Workspace this[[In, MarshalAs(UnmanagedType.Struct)] object Item]
         {
-            [param: In, MarshalAs(UnmanagedType.Struct)]
             [DispId(0)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
